@@ -358,32 +358,32 @@ namespace CommunicationBoad
 					break;
 			}
 			//ハッチスタイル
-			if ( target_pce.HatchStyle == Convert.ToInt16(ComBoardHatchStyle.HATCHSTYLE_NONE))
+			if ( target_pce.HatchStyle == Convert.ToInt16(ComBoardHatchStyle.cbHatchNull))
 			{
 				this.cmbHatchStyle.SelectedIndex = 0;
 			}
-			else if ( target_pce.HatchStyle == Convert.ToInt16(ComBoardHatchStyle.HATCHSTYLE_BACKWARDDIAGONAL))
+			else if ( target_pce.HatchStyle == Convert.ToInt16(ComBoardHatchStyle.cbHatchBdiagOnal))
 			{
 				this.cmbHatchStyle.SelectedIndex = 1;
 
 			}
-			else if ( target_pce.HatchStyle == Convert.ToInt16(ComBoardHatchStyle.HATCHSTYLE_CROSS))
+			else if ( target_pce.HatchStyle == Convert.ToInt16(ComBoardHatchStyle.cbHatchCross))
 			{
 				this.cmbHatchStyle.SelectedIndex = 2;
 			}
-			else if ( target_pce.HatchStyle == Convert.ToInt16(ComBoardHatchStyle.HATCHSTYLE_DIAGONALCROSS))
+			else if ( target_pce.HatchStyle == Convert.ToInt16(ComBoardHatchStyle.cbHatchDiagCross))
 			{
 				this.cmbHatchStyle.SelectedIndex = 3;
 			}
-			else if ( target_pce.HatchStyle == Convert.ToInt16(ComBoardHatchStyle.HATCHSTYLE_FORWARDDIAGONAL))
+			else if ( target_pce.HatchStyle == Convert.ToInt16(ComBoardHatchStyle.cbHatchFdiagOnal))
 			{
 				this.cmbHatchStyle.SelectedIndex = 4;
 			}
-			else if ( target_pce.HatchStyle == Convert.ToInt16(ComBoardHatchStyle.HATCHSTYLE_HORIZONTAL))
+			else if ( target_pce.HatchStyle == Convert.ToInt16(ComBoardHatchStyle.cbHatchHorizontal))
 			{
 				this.cmbHatchStyle.SelectedIndex = 5;
 			}
-			else if ( target_pce.HatchStyle == Convert.ToInt16(ComBoardHatchStyle.HATCHSTYLE_VERTICAL))
+			else if ( target_pce.HatchStyle == Convert.ToInt16(ComBoardHatchStyle.cbHatchVertical))
 			{
 				this.cmbHatchStyle.SelectedIndex = 6;
 			}
@@ -395,28 +395,28 @@ namespace CommunicationBoad
 
 			// An unrecognised hatch or line style shows index 0, and applying then stores the NONE
 			// value.
-			if ( target_pce.LineStyle == Convert.ToInt16(ComBoardLineStyle.LINESTYLE_NONE))
+			if ( target_pce.LineStyle == Convert.ToInt16(ComBoardLineStyle.cbLineNull))
 			{
 				this.cmbLineStyle.SelectedIndex = 0;
 			}
-			else if ( target_pce.LineStyle == Convert.ToInt16(ComBoardLineStyle.LINESTYLE_SOLID))
+			else if ( target_pce.LineStyle == Convert.ToInt16(ComBoardLineStyle.cbLineSolid))
 			{
 				this.cmbLineStyle.SelectedIndex = 1;
 
 			}
-			else if ( target_pce.LineStyle == Convert.ToInt16(ComBoardLineStyle.LINESTYLE_DASH))
+			else if ( target_pce.LineStyle == Convert.ToInt16(ComBoardLineStyle.cbLineDash))
 			{
 				this.cmbLineStyle.SelectedIndex = 2;
 			}
-			else if ( target_pce.LineStyle == Convert.ToInt16(ComBoardLineStyle.LINESTYLE_DOT))
+			else if ( target_pce.LineStyle == Convert.ToInt16(ComBoardLineStyle.cbLineDot))
 			{
 				this.cmbLineStyle.SelectedIndex = 3;
 			}
-			else if ( target_pce.LineStyle == Convert.ToInt16(ComBoardLineStyle.LINESTYLE_DASHDOT))
+			else if ( target_pce.LineStyle == Convert.ToInt16(ComBoardLineStyle.cbLineDashdot))
 			{
 				this.cmbLineStyle.SelectedIndex = 4;
 			}
-			else if ( target_pce.LineStyle == Convert.ToInt16(ComBoardLineStyle.LINESTYLE_ONETWODASH))
+			else if ( target_pce.LineStyle == Convert.ToInt16(ComBoardLineStyle.cbLineDashdotdot))
 			{
 				this.cmbLineStyle.SelectedIndex = 5;
 			}
@@ -430,32 +430,32 @@ namespace CommunicationBoad
 			// -1), and cmdUpdate_Click stores TIP_NONE for it.
 			switch(target_pce.LineStartTip)
 			{
-				case  ComBoardLineTip.BDLIB4_TIP_NONE:
+				case  ComBoardLineTip.cbLineTipNull:
 					this.cmbStartTip.SelectedIndex = 0;
 					break;
-				case	ComBoardLineTip.BDLIB4_TIP_POINT:
+				case	ComBoardLineTip.cbLineTipPoint:
 					this.cmbStartTip.SelectedIndex = 1;
 					break;
-				case  	ComBoardLineTip.BDLIB4_TIP_ARROW:	
+				case  	ComBoardLineTip.cbLineTipArrow:	
 					this.cmbStartTip.SelectedIndex = 2;
 					break;
-				case  	ComBoardLineTip.BDLIB4_TIP_ARROWFILL:
+				case  	ComBoardLineTip.cbLineTipDelta:
 					this.cmbStartTip.SelectedIndex = 3;
 					break;
 			}
 
 			switch(target_pce.LineEndTip)
 			{
-				case  ComBoardLineTip.BDLIB4_TIP_NONE:	
+				case  ComBoardLineTip.cbLineTipNull:	
 					this.cmbEndTip.SelectedIndex = 0;
 					break;
-				case	ComBoardLineTip.BDLIB4_TIP_POINT:
+				case	ComBoardLineTip.cbLineTipPoint:
 					this.cmbEndTip.SelectedIndex = 1;
 					break;
-				case  	ComBoardLineTip.BDLIB4_TIP_ARROW:	
+				case  	ComBoardLineTip.cbLineTipArrow:	
 					this.cmbEndTip.SelectedIndex = 2;
 					break;
-				case  	ComBoardLineTip.BDLIB4_TIP_ARROWFILL:
+				case  	ComBoardLineTip.cbLineTipDelta:
 					this.cmbEndTip.SelectedIndex = 3;
 					break;
 			}
@@ -590,93 +590,93 @@ namespace CommunicationBoad
 			switch (this.cmbHatchStyle.SelectedIndex)
 			{
 				case 0: 
-					target_pce.HatchStyle =Convert.ToInt16(ComBoardHatchStyle.HATCHSTYLE_NONE);
+					target_pce.HatchStyle =Convert.ToInt16(ComBoardHatchStyle.cbHatchNull);
 					break;
 				case 1: 
-					target_pce.HatchStyle =Convert.ToInt16(ComBoardHatchStyle.HATCHSTYLE_BACKWARDDIAGONAL);
+					target_pce.HatchStyle =Convert.ToInt16(ComBoardHatchStyle.cbHatchBdiagOnal);
 					break;
 				case 2: 
-					target_pce.HatchStyle =Convert.ToInt16(ComBoardHatchStyle.HATCHSTYLE_CROSS);
+					target_pce.HatchStyle =Convert.ToInt16(ComBoardHatchStyle.cbHatchCross);
 
 					break;
 				case 3: 
-					target_pce.HatchStyle =Convert.ToInt16(ComBoardHatchStyle.HATCHSTYLE_DIAGONALCROSS);
+					target_pce.HatchStyle =Convert.ToInt16(ComBoardHatchStyle.cbHatchDiagCross);
 					break;
 				case 4: 
-					target_pce.HatchStyle =Convert.ToInt16(ComBoardHatchStyle.HATCHSTYLE_FORWARDDIAGONAL);
+					target_pce.HatchStyle =Convert.ToInt16(ComBoardHatchStyle.cbHatchFdiagOnal);
 					break;
 				case 5: 
-					target_pce.HatchStyle = Convert.ToInt16(ComBoardHatchStyle.HATCHSTYLE_HORIZONTAL);
+					target_pce.HatchStyle = Convert.ToInt16(ComBoardHatchStyle.cbHatchHorizontal);
 					break;
 				case 6: 
-					target_pce.HatchStyle = Convert.ToInt16(ComBoardHatchStyle.HATCHSTYLE_VERTICAL);
+					target_pce.HatchStyle = Convert.ToInt16(ComBoardHatchStyle.cbHatchVertical);
 					break;
 				default: 
 					//プロパティに設定
-					target_pce.HatchStyle = Convert.ToInt16(ComBoardHatchStyle.HATCHSTYLE_NONE);
+					target_pce.HatchStyle = Convert.ToInt16(ComBoardHatchStyle.cbHatchNull);
 					break;
 			}
 
             switch (this.cmbLineStyle.SelectedIndex)
 			{
 				case 0: 
-					target_pce.LineStyle=Convert.ToInt16(ComBoardLineStyle.LINESTYLE_NONE);
+					target_pce.LineStyle=Convert.ToInt16(ComBoardLineStyle.cbLineNull);
 					break;
 				case 1: 
-					target_pce.LineStyle=Convert.ToInt16(ComBoardLineStyle.LINESTYLE_SOLID);
+					target_pce.LineStyle=Convert.ToInt16(ComBoardLineStyle.cbLineSolid);
 					break;
 				case 2: 
-					target_pce.LineStyle=Convert.ToInt16(ComBoardLineStyle.LINESTYLE_DASH);
+					target_pce.LineStyle=Convert.ToInt16(ComBoardLineStyle.cbLineDash);
 					break;
 				case 3: 
-					target_pce.LineStyle=Convert.ToInt16(ComBoardLineStyle.LINESTYLE_DOT);
+					target_pce.LineStyle=Convert.ToInt16(ComBoardLineStyle.cbLineDot);
 					break;
 				case 4: 
-					target_pce.LineStyle =Convert.ToInt16(ComBoardLineStyle.LINESTYLE_DASHDOT);
+					target_pce.LineStyle =Convert.ToInt16(ComBoardLineStyle.cbLineDashdot);
 					break;
 				case 5: 
-					target_pce.LineStyle =Convert.ToInt16(ComBoardLineStyle.LINESTYLE_ONETWODASH  );
+					target_pce.LineStyle =Convert.ToInt16(ComBoardLineStyle.cbLineDashdotdot  );
 					break;
 				default: 
-					target_pce.LineStyle=Convert.ToInt16(ComBoardLineStyle.LINESTYLE_NONE);
+					target_pce.LineStyle=Convert.ToInt16(ComBoardLineStyle.cbLineNull);
 					break;
 			}
 
 			switch(this.cmbStartTip.SelectedIndex)
 			{
 				case 0:
-					target_pce.LineStartTip= ComBoardLineTip.BDLIB4_TIP_NONE;
+					target_pce.LineStartTip= ComBoardLineTip.cbLineTipNull;
 					break;
 				case 1:
-					target_pce.LineStartTip=ComBoardLineTip.BDLIB4_TIP_POINT;
+					target_pce.LineStartTip=ComBoardLineTip.cbLineTipPoint;
 					break;
 				case 2:
-					target_pce.LineStartTip=ComBoardLineTip.BDLIB4_TIP_ARROW;
+					target_pce.LineStartTip=ComBoardLineTip.cbLineTipArrow;
 					break;
 				case 3:
-					target_pce.LineStartTip=ComBoardLineTip.BDLIB4_TIP_ARROWFILL;
+					target_pce.LineStartTip=ComBoardLineTip.cbLineTipDelta;
 					break;
 				default:
-					target_pce.LineStartTip= ComBoardLineTip.BDLIB4_TIP_NONE ;
+					target_pce.LineStartTip= ComBoardLineTip.cbLineTipNull ;
 					break;
 			}
 
 			switch(this.cmbEndTip.SelectedIndex)
 			{
 				case 0:
-					target_pce.LineEndTip= ComBoardLineTip.BDLIB4_TIP_NONE;
+					target_pce.LineEndTip= ComBoardLineTip.cbLineTipNull;
 					break;
 				case 1:
-					target_pce.LineEndTip=ComBoardLineTip.BDLIB4_TIP_POINT;
+					target_pce.LineEndTip=ComBoardLineTip.cbLineTipPoint;
 					break;
 				case 2:
-					target_pce.LineEndTip=ComBoardLineTip.BDLIB4_TIP_ARROW;
+					target_pce.LineEndTip=ComBoardLineTip.cbLineTipArrow;
 					break;
 				case 3:
-					target_pce.LineEndTip=ComBoardLineTip.BDLIB4_TIP_ARROWFILL;
+					target_pce.LineEndTip=ComBoardLineTip.cbLineTipDelta;
 					break;
 				default:
-					target_pce.LineEndTip= ComBoardLineTip.BDLIB4_TIP_NONE ;
+					target_pce.LineEndTip= ComBoardLineTip.cbLineTipNull ;
 					break;
 			}
 

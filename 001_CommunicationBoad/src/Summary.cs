@@ -996,7 +996,7 @@ namespace CommunicationBoad
 
 			// The designer checks optToolSelect before its CheckedChanged handler is attached, so
 			// no event pushes that tool into the board; it has to be set here.
-			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.PIECE_TOOL_SELECT;
+			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.cbToolSelect;
 		}
 
 		private void cmbPage_Click(object sender, System.EventArgs e)
@@ -1019,25 +1019,25 @@ namespace CommunicationBoad
 			switch(cmbHatchStyle.SelectedIndex)
 			{
 				case 0:
-					axKnComBoard2.PieceHatchStyle = KnComBoardLIB.ComBoardHatchStyle.PIECE_HSTYLE_NONE;
+					axKnComBoard2.PieceHatchStyle = KnComBoardLIB.ComBoardHatchStyle.cbHatchNull;
 					break;
 				case 1:
-					axKnComBoard2.PieceHatchStyle = KnComBoardLIB.ComBoardHatchStyle.PIECE_HSTYLE_BDIAGONAL;
+					axKnComBoard2.PieceHatchStyle = KnComBoardLIB.ComBoardHatchStyle.cbHatchBdiagOnal;
 					break;
 				case 2:
-					axKnComBoard2.PieceHatchStyle = KnComBoardLIB.ComBoardHatchStyle.PIECE_HSTYLE_CROSS;
+					axKnComBoard2.PieceHatchStyle = KnComBoardLIB.ComBoardHatchStyle.cbHatchCross;
 					break;
 				case 3:
-					axKnComBoard2.PieceHatchStyle = KnComBoardLIB.ComBoardHatchStyle.PIECE_HSTYLE_DIAGCROSS;
+					axKnComBoard2.PieceHatchStyle = KnComBoardLIB.ComBoardHatchStyle.cbHatchDiagCross;
 					break;
 				case 4:
-					axKnComBoard2.PieceHatchStyle = KnComBoardLIB.ComBoardHatchStyle.PIECE_HSTYLE_FDIAGONAL;
+					axKnComBoard2.PieceHatchStyle = KnComBoardLIB.ComBoardHatchStyle.cbHatchFdiagOnal;
 					break;
 				case 5:
-					axKnComBoard2.PieceHatchStyle = KnComBoardLIB.ComBoardHatchStyle.PIECE_HSTYLE_HORIZONTAL;
+					axKnComBoard2.PieceHatchStyle = KnComBoardLIB.ComBoardHatchStyle.cbHatchHorizontal;
 					break;
 				case 6:
-					axKnComBoard2.PieceHatchStyle = KnComBoardLIB.ComBoardHatchStyle.PIECE_HSTYLE_VERTICAL;
+					axKnComBoard2.PieceHatchStyle = KnComBoardLIB.ComBoardHatchStyle.cbHatchVertical;
 					break;
 			}
 		}
@@ -1047,22 +1047,22 @@ namespace CommunicationBoad
 			switch(cmbLineStyle.SelectedIndex)
 			{
 				case 0:
-					axKnComBoard2.PieceLineStyle = KnComBoardLIB.ComBoardLineStyle.PIECE_LSTYLE_NULL;
+					axKnComBoard2.PieceLineStyle = KnComBoardLIB.ComBoardLineStyle.cbLineNull;
 					break;
 				case 1:
-					axKnComBoard2.PieceLineStyle = KnComBoardLIB.ComBoardLineStyle.PIECE_LSTYLE_SOLID;
+					axKnComBoard2.PieceLineStyle = KnComBoardLIB.ComBoardLineStyle.cbLineSolid;
 					break;
 				case 2:
-					axKnComBoard2.PieceLineStyle = KnComBoardLIB.ComBoardLineStyle.PIECE_LSTYLE_DASH;
+					axKnComBoard2.PieceLineStyle = KnComBoardLIB.ComBoardLineStyle.cbLineDash;
 					break;
 				case 3:
-					axKnComBoard2.PieceLineStyle = KnComBoardLIB.ComBoardLineStyle.PIECE_LSTYLE_DOT;
+					axKnComBoard2.PieceLineStyle = KnComBoardLIB.ComBoardLineStyle.cbLineDot;
 					break;
 				case 4:
-					axKnComBoard2.PieceLineStyle = KnComBoardLIB.ComBoardLineStyle.PIECE_LSTYLE_DASHDOT;
+					axKnComBoard2.PieceLineStyle = KnComBoardLIB.ComBoardLineStyle.cbLineDashdot;
 					break;
 				case 5:
-					axKnComBoard2.PieceLineStyle = KnComBoardLIB.ComBoardLineStyle.PIECE_LSTYLE_DASHDOTDOT;
+					axKnComBoard2.PieceLineStyle = KnComBoardLIB.ComBoardLineStyle.cbLineDashdotdot;
 					break;
 			}		
 		}
@@ -1072,16 +1072,16 @@ namespace CommunicationBoad
 			switch(cmbStartTip.SelectedIndex)
 			{
 				case 0:
-					axKnComBoard2.PieceLineStartTip = KnComBoardLIB.ComBoardLineTip.PIECE_LTIP_NONE;
+					axKnComBoard2.PieceLineStartTip = KnComBoardLIB.ComBoardLineTip.cbLineTipNull;
 					break;
 				case 1:
-					axKnComBoard2.PieceLineStartTip = KnComBoardLIB.ComBoardLineTip.PIECE_LTIP_POINT;
+					axKnComBoard2.PieceLineStartTip = KnComBoardLIB.ComBoardLineTip.cbLineTipPoint;
 					break;
 				case 2:
-					axKnComBoard2.PieceLineStartTip = KnComBoardLIB.ComBoardLineTip.PIECE_LTIP_ARROW;
+					axKnComBoard2.PieceLineStartTip = KnComBoardLIB.ComBoardLineTip.cbLineTipArrow;
 					break;
 				case 3:
-					axKnComBoard2.PieceLineStartTip = KnComBoardLIB.ComBoardLineTip.PIECE_LTIP_FILLED;
+					axKnComBoard2.PieceLineStartTip = KnComBoardLIB.ComBoardLineTip.cbLineTipDelta;
 					break;
 			}		
 		}
@@ -1091,16 +1091,16 @@ namespace CommunicationBoad
 			switch(cmbEndTip.SelectedIndex)
 			{
 				case 0:
-					axKnComBoard2.PieceLineEndTip = KnComBoardLIB.ComBoardLineTip.PIECE_LTIP_NONE;
+					axKnComBoard2.PieceLineEndTip = KnComBoardLIB.ComBoardLineTip.cbLineTipNull;
 					break;
 				case 1:
-					axKnComBoard2.PieceLineEndTip = KnComBoardLIB.ComBoardLineTip.PIECE_LTIP_POINT;
+					axKnComBoard2.PieceLineEndTip = KnComBoardLIB.ComBoardLineTip.cbLineTipPoint;
 					break;
 				case 2:
-					axKnComBoard2.PieceLineEndTip = KnComBoardLIB.ComBoardLineTip.PIECE_LTIP_ARROW;
+					axKnComBoard2.PieceLineEndTip = KnComBoardLIB.ComBoardLineTip.cbLineTipArrow;
 					break;
 				case 3:
-					axKnComBoard2.PieceLineEndTip = KnComBoardLIB.ComBoardLineTip.PIECE_LTIP_FILLED;
+					axKnComBoard2.PieceLineEndTip = KnComBoardLIB.ComBoardLineTip.cbLineTipDelta;
 					break;
 			}			
 		}
@@ -1112,13 +1112,13 @@ namespace CommunicationBoad
 			switch(cmbPictureMode.SelectedIndex)
 			{
 				case 0:
-					axKnComBoard2.get_Pages(axKnComBoard2.SelectPage).BackPictureMode =  KnComBoardLIB.BackPictureMode.BACK_PMODE_CLIP;
+					axKnComBoard2.get_Pages(axKnComBoard2.SelectPage).BackPictureMode =  KnComBoardLIB.BackPictureMode.cbBackPictureClip;
 					break;
 				case 1:
-					axKnComBoard2.get_Pages(axKnComBoard2.SelectPage).BackPictureMode = KnComBoardLIB.BackPictureMode.BACK_PMODE_ZOOM;
+					axKnComBoard2.get_Pages(axKnComBoard2.SelectPage).BackPictureMode = KnComBoardLIB.BackPictureMode.cbBackPictureZoom;
 					break;
 				case 2:
-					axKnComBoard2.get_Pages(axKnComBoard2.SelectPage).BackPictureMode = KnComBoardLIB.BackPictureMode.BACK_PMODE_STRETCH;
+					axKnComBoard2.get_Pages(axKnComBoard2.SelectPage).BackPictureMode = KnComBoardLIB.BackPictureMode.cbBackPictureStretch;
 					break;
 			}			
 		}
@@ -1130,47 +1130,47 @@ namespace CommunicationBoad
 		/// </summary>
 		private void optToolSelect_CheckedChanged(object sender, System.EventArgs e)
 		{
-			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.PIECE_TOOL_SELECT;
+			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.cbToolSelect;
 		}
 
 		private void optToolStroke_CheckedChanged(object sender, System.EventArgs e)
 		{
-			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.PIECE_TOOL_STROKE;
+			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.cbToolStroke;
 		}
 
 		private void optToolLine_CheckedChanged(object sender, System.EventArgs e)
 		{
-			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.PIECE_TOOL_LINE;
+			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.cbToolLine;
 		}
 
 		private void optToolRect_CheckedChanged(object sender, System.EventArgs e)
 		{
-			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.PIECE_TOOL_RECT;
+			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.cbToolRect;
 		}
 
 		private void optToolSquare_CheckedChanged(object sender, System.EventArgs e)
 		{
-			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.PIECE_TOOL_SQUARE;
+			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.cbToolSquare;
 		}
 
 		private void optToolEllipse_CheckedChanged(object sender, System.EventArgs e)
 		{
-			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.PIECE_TOOL_ELLIPSE;
+			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.cbToolEllipse;
 		}
 
 		private void optToolCircle_CheckedChanged(object sender, System.EventArgs e)
 		{
-			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.PIECE_TOOL_CIRCLE;
+			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.cbToolCircle;
 		}
 
 		private void optToolText_CheckedChanged(object sender, System.EventArgs e)
 		{
-			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.PIECE_TOOL_TEXT;
+			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.cbToolEditBox;
 		}
 
 		private void optToolPicture_CheckedChanged(object sender, System.EventArgs e)
 		{
-			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.PIECE_TOOL_PICTURE;
+			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.cbToolPicture;
 		}
 
 		private void chkEnableTool_CheckedChanged(object sender, System.EventArgs e)
@@ -1220,9 +1220,9 @@ namespace CommunicationBoad
 		private void chkBodyTrans_CheckedChanged(object sender, System.EventArgs e)
 		{
 			if (chkBodyTrans.Checked)
-				axKnComBoard2.PieceBodyTransparent = KnComBoardLIB.ComBoardPieceTransparent.PIECE_BODY_TRANSPARENT;
+				axKnComBoard2.PieceBodyTransparent = KnComBoardLIB.ComBoardPieceTransparent.cbBackTransparent;
 			else
-				axKnComBoard2.PieceBodyTransparent = KnComBoardLIB.ComBoardPieceTransparent.PIECE_BODY_NOTTRANSPARENT;
+				axKnComBoard2.PieceBodyTransparent = KnComBoardLIB.ComBoardPieceTransparent.cbBackOpaque;
 		}
 
 		private void chkEnableEdge_CheckedChanged(object sender, System.EventArgs e)
@@ -1275,7 +1275,7 @@ namespace CommunicationBoad
 			// -1 means nothing is selected, so the stacking order is left alone.
 			if(axKnComBoard2.GetSelectPiece() != -1)
 			{
-				axKnComBoard2.ChangeOrderPiece( axKnComBoard2.GetSelectPiece(), KnComBoardLIB.ComBoardOrder.PIECE_ORDER_BEFORE);
+				axKnComBoard2.ChangeOrderPiece( axKnComBoard2.GetSelectPiece(), KnComBoardLIB.ComBoardOrder.cbOrderBefore);
 			}
 		}
 
@@ -1283,7 +1283,7 @@ namespace CommunicationBoad
 		{
 			if(axKnComBoard2.GetSelectPiece() != -1)
 			{
-				axKnComBoard2.ChangeOrderPiece( axKnComBoard2.GetSelectPiece(), KnComBoardLIB.ComBoardOrder.PIECE_ORDER_BEHIND);
+				axKnComBoard2.ChangeOrderPiece( axKnComBoard2.GetSelectPiece(), KnComBoardLIB.ComBoardOrder.cbOrderBehind);
 			}
 		}
 
@@ -1291,7 +1291,7 @@ namespace CommunicationBoad
 		{
 			if(axKnComBoard2.GetSelectPiece() != -1)
 			{
-				axKnComBoard2.ChangeOrderPiece( axKnComBoard2.GetSelectPiece(), KnComBoardLIB.ComBoardOrder.PIECE_ORDER_TOP);
+				axKnComBoard2.ChangeOrderPiece( axKnComBoard2.GetSelectPiece(), KnComBoardLIB.ComBoardOrder.cbOrderTop);
 			}
 		}
 
@@ -1299,7 +1299,7 @@ namespace CommunicationBoad
 		{
 			if(axKnComBoard2.GetSelectPiece() != -1)
 			{
-				axKnComBoard2.ChangeOrderPiece( axKnComBoard2.GetSelectPiece(), KnComBoardLIB.ComBoardOrder.PIECE_ORDER_BUTTOM);
+				axKnComBoard2.ChangeOrderPiece( axKnComBoard2.GetSelectPiece(), KnComBoardLIB.ComBoardOrder.cbOrderBottom);
 			}
 		}
 
@@ -1417,22 +1417,22 @@ namespace CommunicationBoad
 
 		private void optToolScroll_CheckedChanged(object sender, System.EventArgs e)
 		{
-			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.PIECE_TOOL_SCROLL;
+			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.cbToolScroll;
 		}
 
 		private void optToolExpand_CheckedChanged(object sender, System.EventArgs e)
 		{
-			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.PIECE_TOOL_EXPAND;
+			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.cbToolExpand;
 		}
 
 		private void optToolShrink_CheckedChanged(object sender, System.EventArgs e)
 		{
-			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.PIECE_TOOL_SHRINK;
+			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.cbToolShrink;
 		}
 
 		private void optToolIndicate_CheckedChanged(object sender, System.EventArgs e)
 		{
-			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.PIECE_TOOL_INDICATEPOINTER;
+			axKnComBoard2.PieceToolType = KnComBoardLIB.ComBoardToolType.cbToolIndicatePointer;
 		}
 
 		private void cmbExpandRatio_SelectedIndexChanged(object sender, System.EventArgs e)

@@ -166,6 +166,48 @@ namespace KnComBoardLIB
     }
     
     /// <summary>
+    /// The page object that IKnComBoard.get_Pages returns. PageClass implements it beside
+    /// IKnDispatchPage; BackPicture is a file name, drawn behind the pieces as BackPictureMode says.
+    /// </summary>
+    public interface Page
+    {
+        string SavePieces();
+
+        void LoadPieces(string strPieces);
+
+        void Clear();
+
+        KnComBoardLIB.BackPictureMode BackPictureMode { get; set; }
+
+        string BackPicture { get; set; }
+    }
+
+    /// <summary>
+    /// The piece object that the IKnComBoard.Pieces indexer returns. PieceClass implements it
+    /// beside IKnDispatchPiece. The colours are OLE_COLOR values.
+    /// </summary>
+    public interface Piece
+    {
+        short LineWidth { get; set; }
+
+        short HatchStyle { get; set; }
+
+        short LineStyle { get; set; }
+
+        KnComBoardLIB.ComBoardLineTip LineStartTip { get; set; }
+
+        KnComBoardLIB.ComBoardLineTip LineEndTip { get; set; }
+
+        bool BodyTransparent { get; set; }
+
+        uint LineColor { get; set; }
+
+        uint BodyColor { get; set; }
+
+        uint HatchColor { get; set; }
+    }
+    
+    /// <summary>
     /// The Guid here is the class identifier used to create the COM object. It is not an interface
     /// identifier. With ComImport, creating a PageClass makes the runtime create that registered
     /// class, and this fails if the component is not registered.
@@ -224,6 +266,22 @@ namespace KnComBoardLIB
         [System.Runtime.InteropServices.DispIdAttribute(15)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void LoadPiecesEx([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strPieces);
+        
+        public virtual extern KnComBoardLIB.BackPictureMode BackPictureMode
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern string BackPicture
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
     }
     
     /// <summary>
@@ -275,6 +333,78 @@ namespace KnComBoardLIB
         [System.Runtime.InteropServices.DispIdAttribute(21)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool IsVisible();
+        
+        public virtual extern short LineWidth
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern short HatchStyle
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern short LineStyle
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern KnComBoardLIB.ComBoardLineTip LineStartTip
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern KnComBoardLIB.ComBoardLineTip LineEndTip
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern bool BodyTransparent
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern uint LineColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern uint BodyColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern uint HatchColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
     }
 
     /// <summary>
@@ -448,10 +578,43 @@ namespace KnComBoardLIB
     }
 
     /// <summary>
-    /// TypeLibType 16 is FHidden. ComVisible(false) keeps this delegate out of COM, so it exists
-    /// only for managed subscribers.
+    /// The managed face of the board's events, implemented by _IKnComBoardEvents_EventProvider:
+    /// each add_ method advises one sink that hands the event to the handler.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _IKnComBoardEvents_Event
+    {
+        void add_SelectPiece(_IKnComBoardEvents_SelectPieceEventHandler handler);
+
+        void add_DrawPiece(_IKnComBoardEvents_DrawPieceEventHandler handler);
+
+        void add_Redo(_IKnComBoardEvents_RedoEventHandler handler);
+
+        void add_Undo(_IKnComBoardEvents_UndoEventHandler handler);
+
+        void add_CollectPieces(_IKnComBoardEvents_CollectPiecesEventHandler handler);
+
+        void add_DragIndicatePointer(_IKnComBoardEvents_DragIndicatePointerEventHandler handler);
+
+        void add_DeletePiece(_IKnComBoardEvents_DeletePieceEventHandler handler);
+
+        void add_DragMarkPointer(_IKnComBoardEvents_DragMarkPointerEventHandler handler);
+
+        void add_MovePiece(_IKnComBoardEvents_MovePieceEventHandler handler);
+
+        void add_ChangeText(_IKnComBoardEvents_ChangeTextEventHandler handler);
+
+        void add_TransformPiece(_IKnComBoardEvents_TransformPieceEventHandler handler);
+
+        void add_ExpandRatio(_IKnComBoardEvents_ExpandRatioEventHandler handler);
+
+        void add_Scroll(_IKnComBoardEvents_ScrollEventHandler handler);
+    }
+
+    /// <summary>
+    /// ComVisible(false) keeps this delegate out of COM, so it exists only for managed
+    /// subscribers.
+    /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IKnComBoardEvents_ChangeTextEventHandler(
                 [System.Runtime.InteropServices.In()] int nID, 
@@ -461,12 +624,10 @@ namespace KnComBoardLIB
     /// The delegate parameter takes the BStr marshalling of CollectPieces, so the handler receives
     /// a managed copy.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IKnComBoardEvents_CollectPiecesEventHandler(
                 [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pszPieces);
     
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IKnComBoardEvents_DeletePieceEventHandler([System.Runtime.InteropServices.In()] int nID);
 
@@ -474,38 +635,31 @@ namespace KnComBoardLIB
     /// The short x and y match DragIndicatePointer. Widening them to int would break the match with
     /// the event.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IKnComBoardEvents_DragIndicatePointerEventHandler(
                 [System.Runtime.InteropServices.In()] short x, 
                 [System.Runtime.InteropServices.In()] short y);
     
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IKnComBoardEvents_DragMarkPointerEventHandler(
                 [System.Runtime.InteropServices.In()] int nID, 
                 [System.Runtime.InteropServices.In()] short cxOffset, 
                 [System.Runtime.InteropServices.In()] short cyOffset);
     
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IKnComBoardEvents_DrawPictureEventHandler(
                 [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strPicture);
 
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IKnComBoardEvents_DrawPieceEventHandler(
                 [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pszPiece);
 
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IKnComBoardEvents_EditEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strEdit);
 
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IKnComBoardEvents_ExpandRatioEventHandler([System.Runtime.InteropServices.In()] short ratio);
     
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IKnComBoardEvents_LockPieceEventHandler([System.Runtime.InteropServices.In()] int nID);
     
@@ -513,7 +667,6 @@ namespace KnComBoardLIB
     /// The int x and y keep the stdole pixel aliases so the signature lines up with the MouseDown
     /// event.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IKnComBoardEvents_MouseDownEventHandler(
                 [System.Runtime.InteropServices.In()] short Button, 
@@ -521,7 +674,6 @@ namespace KnComBoardLIB
                 [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, 
                 [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
     
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IKnComBoardEvents_MouseUpEventHandler(
                 [System.Runtime.InteropServices.In()] short Button, 
@@ -532,7 +684,6 @@ namespace KnComBoardLIB
     /// <summary>
     /// The parameter types int, short, short must stay as they are to match MovePiece.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IKnComBoardEvents_MovePieceEventHandler(
                 [System.Runtime.InteropServices.In()] int nID, 
@@ -542,21 +693,17 @@ namespace KnComBoardLIB
     /// <summary>
     /// The parameterless delegate matches the Redo event, dispatch identifier 7.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IKnComBoardEvents_RedoEventHandler();
 
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IKnComBoardEvents_ScrollEventHandler(
                 [System.Runtime.InteropServices.In()] int left, 
                 [System.Runtime.InteropServices.In()] int top);
     
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IKnComBoardEvents_SelectPieceEventHandler([System.Runtime.InteropServices.In()] int nID);
     
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IKnComBoardEvents_SetObjectRectsEventHandler(
                 [System.Runtime.InteropServices.In()] int left, 
@@ -568,7 +715,6 @@ namespace KnComBoardLIB
     /// The five parameters follow TransformPiece in order. Reordering them silently swaps offsets
     /// and sizes.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IKnComBoardEvents_TransformPieceEventHandler(
                 [System.Runtime.InteropServices.In()] int nID, 
@@ -580,11 +726,9 @@ namespace KnComBoardLIB
     /// <summary>
     /// The parameterless delegate matches the Undo event, dispatch identifier 10.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IKnComBoardEvents_UndoEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IKnComBoardEvents_UnlockPieceEventHandler([System.Runtime.InteropServices.In()] int nID);
 }
