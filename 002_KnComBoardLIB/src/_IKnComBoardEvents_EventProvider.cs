@@ -1085,6 +1085,36 @@ namespace KnComBoardLIB
         }
 
         /// <summary>
+        /// The finalization path: unadvises every sink still advised and releases the connection
+        /// point. Whatever the body throws is caught, so a failed release leaves the sinks
+        /// unadvised all the same.
+        /// </summary>
+        ~_IKnComBoardEvents_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        _IKnComBoardEvents_SinkHelper helper = (_IKnComBoardEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
         /// Runs the finalization path at once instead of waiting for the garbage collector.
         /// </summary>
         public void Dispose()
