@@ -1247,11 +1247,11 @@ namespace CommunicationBoad
 			// ぺーじのページの破棄
 			try
 			{
-				for(int i=1; i < cmbPage.Items.Count ;i++)
+				for(int i=cmbPage.Items.Count - 1; i >= 1 ;i--)
 				{
-					cmbPage.Items.Clear();
+					cmbPage.Items.RemoveAt(i);
 				}
-				cmbPage.SelectedIndex = 1;
+				cmbPage.SelectedIndex = 0;
 			}
 			catch(System.Exception ex)
 			{
