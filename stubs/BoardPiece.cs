@@ -269,6 +269,8 @@ namespace KnComBoardLIB
                         if (this.Points.Count > 1 && pen != null)
                         {
                             g.DrawLines(pen, this.Points.ToArray());
+                            this.DrawPointTip(g, this.startTip, this.Points[0]);
+                            this.DrawPointTip(g, this.endTip, this.Points[this.Points.Count - 1]);
                         }
                         break;
                     case "ellipse":
@@ -339,19 +341,29 @@ namespace KnComBoardLIB
             DashStyle[] dashes = { DashStyle.Solid, DashStyle.Solid, DashStyle.Dash, DashStyle.Dot, DashStyle.DashDot, DashStyle.DashDotDot };
             Pen pen = new Pen(ColorTranslator.FromOle((int)this.lineColor), this.lineWidth);
             pen.DashStyle = dashes[this.lineStyle];
-            pen.StartCap = Cap(this.startTip);
-            pen.EndCap = Cap(this.endTip);
+            if (this.startTip == ComBoardLineTip.cbLineTipArrow || this.startTip == ComBoardLineTip.cbLineTipDelta)
+            {
+                pen.CustomStartCap = new AdjustableArrowCap(3, 3, this.startTip == ComBoardLineTip.cbLineTipDelta);
+            }
+            if (this.endTip == ComBoardLineTip.cbLineTipArrow || this.endTip == ComBoardLineTip.cbLineTipDelta)
+            {
+                pen.CustomEndCap = new AdjustableArrowCap(3, 3, this.endTip == ComBoardLineTip.cbLineTipDelta);
+            }
             return pen;
         }
 
-        private static LineCap Cap(ComBoardLineTip tip)
+        /// <summary>
+        /// A point tip: a dot at the end of the line.
+        /// </summary>
+        private void DrawPointTip(Graphics g, ComBoardLineTip tip, Point end)
         {
-            switch (tip)
+            if (tip == ComBoardLineTip.cbLineTipPoint)
             {
-                case ComBoardLineTip.cbLineTipPoint: return LineCap.RoundAnchor;
-                case ComBoardLineTip.cbLineTipArrow: return LineCap.Triangle;
-                case ComBoardLineTip.cbLineTipDelta: return LineCap.ArrowAnchor;
-                default: return LineCap.Flat;
+                int radius = this.lineWidth + 2;
+                using (Brush brush = new SolidBrush(ColorTranslator.FromOle((int)this.lineColor)))
+                {
+                    g.FillEllipse(brush, end.X - radius, end.Y - radius, 2 * radius, 2 * radius);
+                }
             }
         }
     }
