@@ -648,7 +648,10 @@ namespace KnComBoardLIB
             BoardPiece piece = new BoardPiece(this, kinds[(int)this.toolType]);
             if (this.toolType == ComBoardToolType.cbToolStroke)
             {
-                this.stroke.Add(end);
+                if (this.stroke[this.stroke.Count - 1] != end)
+                {
+                    this.stroke.Add(end);
+                }
                 piece.Points = this.stroke;
                 return piece.Save();
             }

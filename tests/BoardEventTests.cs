@@ -35,7 +35,7 @@ namespace CommunicationBoad.Tests
 
                 summary.Find<RadioButton>("optToolStroke").Checked = true;
                 summary.Drag(0, 100, 5, 110, 20, 105);
-                Assert.Contains("stroke points=0,100,5,110,20,105,20,105 ", summary.Pieces);
+                Assert.Contains("stroke points=0,100,5,110,20,105 ", summary.Pieces);
             }
         }
 
