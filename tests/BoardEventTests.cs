@@ -69,7 +69,7 @@ namespace CommunicationBoad.Tests
 
                 Assert.Equal(4, summary.Board.GetSelectPiece());
                 Assert.StartsWith("line ", summary.Pieces);
-                Assert.EndsWith("group [ rect points=10,10,50,50 ", summary.Pieces.Substring(0, summary.Pieces.IndexOf("width", summary.Pieces.IndexOf("group"))));
+                Assert.StartsWith("group [ rect points=10,10,50,50 ", summary.Pieces.Split('\n')[1]);
                 summary.Drag(30, 30, 40, 30);
                 Assert.Contains("group [ rect points=20,10,60,50 ", summary.Pieces);
                 Assert.Contains("[ ellipse points=70,10,100,50 ", summary.Pieces);
@@ -88,17 +88,16 @@ namespace CommunicationBoad.Tests
                 summary.Type('i');
                 summary.Type('s');
                 summary.Key(Keys.Back);
-                Assert.Contains(" text=Hi", summary.Pieces);
+                Assert.EndsWith(" text=Hi", summary.Pieces);
 
                 summary.Key(Keys.Delete);
                 Assert.Equal("", summary.Pieces);
                 summary.Key(Keys.Control | Keys.Z);
-                Assert.Contains(" text=Hi", summary.Pieces);
+                Assert.EndsWith(" text=Hi", summary.Pieces);
                 summary.Key(Keys.Control | Keys.Z);
-                Assert.Contains(" text=His", summary.Pieces);
+                Assert.EndsWith(" text=His", summary.Pieces);
                 summary.Key(Keys.Control | Keys.Y);
-                Assert.Contains(" text=Hi", summary.Pieces);
-                Assert.DoesNotContain("His", summary.Pieces);
+                Assert.EndsWith(" text=Hi", summary.Pieces);
             }
         }
 
