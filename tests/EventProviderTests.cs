@@ -13,6 +13,8 @@ namespace CommunicationBoad.Tests
                 _IKnComBoardEvents_EventProvider provider = new _IKnComBoardEvents_EventProvider(board);
                 int first = 0, second = 0;
                 _IKnComBoardEvents_DrawPieceEventHandler firstHandler = piece => first++;
+                // Nothing is added yet: removing does nothing.
+                provider.remove_DrawPiece(firstHandler);
                 provider.add_DrawPiece(firstHandler);
                 provider.add_DrawPiece(piece => second++);
                 Raise(board);

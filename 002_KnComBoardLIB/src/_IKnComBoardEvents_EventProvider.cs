@@ -475,9 +475,10 @@ namespace KnComBoardLIB
             {
                 // The count is taken before any removal. A count of 1 therefore means the helper
                 // about to be removed is the last one, of any event kind.
-                int count = this.m_aEventSinkHelpers.Count;
-                // The list can exist but be empty, for example after Init ran and the first Advise
-                // threw. In that case the method does nothing.
+                int count = (this.m_aEventSinkHelpers != null) ? this.m_aEventSinkHelpers.Count : 0;
+                // The list is null before the first add and after the last remove, and it can be
+                // empty, for example after Init ran and the first Advise threw. In those cases the
+                // method does nothing.
                 if (0 < count)
                 {
                     for (int i = 0; i < count; i++)
@@ -521,7 +522,7 @@ namespace KnComBoardLIB
         {
             lock (this)
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers != null) ? this.m_aEventSinkHelpers.Count : 0;
                 if (0 < count)
                 {
                     for (int i = 0; i < count; i++)
@@ -551,7 +552,7 @@ namespace KnComBoardLIB
         {
             lock (this)
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers != null) ? this.m_aEventSinkHelpers.Count : 0;
                 if (0 < count)
                 {
                     for (int i = 0; i < count; i++)
@@ -581,7 +582,7 @@ namespace KnComBoardLIB
         {
             lock (this)
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers != null) ? this.m_aEventSinkHelpers.Count : 0;
                 if (0 < count)
                 {
                     for (int i = 0; i < count; i++)
@@ -611,7 +612,7 @@ namespace KnComBoardLIB
         {
             lock (this)
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers != null) ? this.m_aEventSinkHelpers.Count : 0;
                 if (0 < count)
                 {
                     for (int i = 0; i < count; i++)
@@ -641,7 +642,7 @@ namespace KnComBoardLIB
         {
             lock (this)
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers != null) ? this.m_aEventSinkHelpers.Count : 0;
                 if (0 < count)
                 {
                     for (int i = 0; i < count; i++)
@@ -671,7 +672,7 @@ namespace KnComBoardLIB
         {
             lock (this)
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers != null) ? this.m_aEventSinkHelpers.Count : 0;
                 if (0 < count)
                 {
                     for (int i = 0; i < count; i++)
@@ -701,7 +702,7 @@ namespace KnComBoardLIB
         {
             lock (this)
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers != null) ? this.m_aEventSinkHelpers.Count : 0;
                 if (0 < count)
                 {
                     for (int i = 0; i < count; i++)
@@ -731,7 +732,7 @@ namespace KnComBoardLIB
         {
             lock (this)
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers != null) ? this.m_aEventSinkHelpers.Count : 0;
                 if (0 < count)
                 {
                     for (int i = 0; i < count; i++)
@@ -761,7 +762,7 @@ namespace KnComBoardLIB
         {
             lock (this)
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers != null) ? this.m_aEventSinkHelpers.Count : 0;
                 if (0 < count)
                 {
                     for (int i = 0; i < count; i++)
@@ -791,7 +792,7 @@ namespace KnComBoardLIB
         {
             lock (this)
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers != null) ? this.m_aEventSinkHelpers.Count : 0;
                 if (0 < count)
                 {
                     for (int i = 0; i < count; i++)
@@ -821,7 +822,7 @@ namespace KnComBoardLIB
         {
             lock (this)
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers != null) ? this.m_aEventSinkHelpers.Count : 0;
                 if (0 < count)
                 {
                     for (int i = 0; i < count; i++)
@@ -851,7 +852,7 @@ namespace KnComBoardLIB
         {
             lock (this)
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers != null) ? this.m_aEventSinkHelpers.Count : 0;
                 if (0 < count)
                 {
                     for (int i = 0; i < count; i++)
@@ -881,7 +882,7 @@ namespace KnComBoardLIB
         {
             lock (this)
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers != null) ? this.m_aEventSinkHelpers.Count : 0;
                 if (0 < count)
                 {
                     for (int i = 0; i < count; i++)
@@ -911,7 +912,7 @@ namespace KnComBoardLIB
         {
             lock (this)
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers != null) ? this.m_aEventSinkHelpers.Count : 0;
                 if (0 < count)
                 {
                     for (int i = 0; i < count; i++)
@@ -941,7 +942,7 @@ namespace KnComBoardLIB
         {
             lock (this)
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers != null) ? this.m_aEventSinkHelpers.Count : 0;
                 if (0 < count)
                 {
                     for (int i = 0; i < count; i++)
@@ -971,7 +972,7 @@ namespace KnComBoardLIB
         {
             lock (this)
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers != null) ? this.m_aEventSinkHelpers.Count : 0;
                 if (0 < count)
                 {
                     for (int i = 0; i < count; i++)
@@ -1001,7 +1002,7 @@ namespace KnComBoardLIB
         {
             lock (this)
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers != null) ? this.m_aEventSinkHelpers.Count : 0;
                 if (0 < count)
                 {
                     for (int i = 0; i < count; i++)
@@ -1031,7 +1032,7 @@ namespace KnComBoardLIB
         {
             lock (this)
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers != null) ? this.m_aEventSinkHelpers.Count : 0;
                 if (0 < count)
                 {
                     for (int i = 0; i < count; i++)
@@ -1061,7 +1062,7 @@ namespace KnComBoardLIB
         {
             lock (this)
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers != null) ? this.m_aEventSinkHelpers.Count : 0;
                 if (0 < count)
                 {
                     for (int i = 0; i < count; i++)
