@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using KnComBoardLIB;
 using Xunit;
@@ -117,8 +118,8 @@ namespace CommunicationBoad.Tests
         }
 
         /// <summary>
-        /// Once the piece property dialog is open, does what the answer says and clicks the button
-        /// it names.
+        /// Once a dialog over the main window is open, does what the answer says and clicks the
+        /// button that it names or labels.
         /// </summary>
         private static void AnswerDialog(Func<Form, string> answer)
         {
@@ -128,10 +129,17 @@ namespace CommunicationBoad.Tests
             {
                 foreach (Form form in Application.OpenForms)
                 {
-                    if (form is PiecePropertyForm && form.Visible)
+                    if (!(form is Summary) && form.Visible)
                     {
                         timer.Dispose();
-                        form.Controls.Find(answer(form), true)[0].To<Button>().PerformClick();
+                        string button = answer(form);
+                        foreach (Control control in form.Controls)
+                        {
+                            if (control.Name == button || control.Text == button)
+                            {
+                                control.To<Button>().PerformClick();
+                            }
+                        }
                         return;
                     }
                 }
@@ -242,6 +250,13 @@ namespace CommunicationBoad.Tests
                 }
                 summary.Board.AddPicture(file, 5, 6, true);
                 Assert.Contains("picture points=5,6 ", summary.Pieces);
+
+                // The file picked before stays in the dialog: cancelling it adds nothing.
+                string pieces = summary.Pieces;
+                ((OpenFileDialog)typeof(Summary).GetField("openFileDialog1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(summary.Form)).FileName = file;
+                AnswerDialog(dialog => "Cancel");
+                summary.Click("cmdAddPicture");
+                Assert.Equal(pieces, summary.Pieces);
             }
         }
 

@@ -481,24 +481,29 @@ namespace CommunicationBoad
 			// The dialog is seeded from the stored colour, not from the button. A second pick
 			// before Apply therefore starts from the saved value.
 			colorDialog1.Color = System.Drawing.ColorTranslator.FromWin32( int.Parse( target_pce.LineColor.ToString() ) );
-			// The dialog result is ignored. On Cancel the seeded colour is copied back, which
-			// resets the button to the stored colour.
-			colorDialog1.ShowDialog();
-			this.cmdLineColor.BackColor = colorDialog1.Color;
+			// Only OK changes the button, so Cancel keeps a colour picked earlier.
+			if (colorDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+			{
+				this.cmdLineColor.BackColor = colorDialog1.Color;
+			}
 		}
 
 		private void cmdBodyColor_Click(object sender, System.EventArgs e)
 		{
 			colorDialog1.Color = System.Drawing.ColorTranslator.FromWin32( int.Parse( target_pce.BodyColor.ToString() ) );
-			colorDialog1.ShowDialog();
-			this.cmdBodyColor.BackColor = colorDialog1.Color;
+			if (colorDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+			{
+				this.cmdBodyColor.BackColor = colorDialog1.Color;
+			}
 		}
 
 		private void cmdHatchColor_Click(object sender, System.EventArgs e)
 		{
 			colorDialog1.Color = System.Drawing.ColorTranslator.FromWin32(int.Parse(target_pce.HatchColor.ToString()));
-			colorDialog1.ShowDialog();
-			this.cmdHatchColor.BackColor = colorDialog1.Color;
+			if (colorDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+			{
+				this.cmdHatchColor.BackColor = colorDialog1.Color;
+			}
 		}
 
 		private void cmbHatchStyle_SelectedIndexChanged(object sender, System.EventArgs e)

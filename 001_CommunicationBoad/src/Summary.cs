@@ -1196,25 +1196,30 @@ namespace CommunicationBoad
 
 		private void cmdLineColor_Click(object sender, System.EventArgs e)
 		{
-			// The current colour is preloaded because the dialog result is not checked. On Cancel,
-			// Color keeps this value, so the write-back leaves the board unchanged.
+			// The current colour is preloaded so that the dialog opens on it. Only OK writes back.
 			colorDialog1.Color = axKnComBoard2.PieceLineColor;
-			colorDialog1.ShowDialog();
-			axKnComBoard2.PieceLineColor = colorDialog1.Color;
+			if (colorDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+			{
+				axKnComBoard2.PieceLineColor = colorDialog1.Color;
+			}
 		}
 
 		private void cmdBodyColor_Click(object sender, System.EventArgs e)
 		{
 			colorDialog1.Color = axKnComBoard2.PieceBodyColor;
-			colorDialog1.ShowDialog();
-			axKnComBoard2.PieceBodyColor = colorDialog1.Color;
+			if (colorDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+			{
+				axKnComBoard2.PieceBodyColor = colorDialog1.Color;
+			}
 		}
 
 		private void cmdHatchColor_Click(object sender, System.EventArgs e)
 		{
 			colorDialog1.Color = axKnComBoard2.PieceHatchColor;
-			colorDialog1.ShowDialog();
-			axKnComBoard2.PieceHatchColor = colorDialog1.Color;
+			if (colorDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+			{
+				axKnComBoard2.PieceHatchColor = colorDialog1.Color;
+			}
 		}
 
 		private void chkBodyTrans_CheckedChanged(object sender, System.EventArgs e)
@@ -1344,8 +1349,7 @@ namespace CommunicationBoad
 			openFileDialog1.DefaultExt = ".bmp";
 			openFileDialog1.Filter = "ピクチャファイル (*.bmp;*.emf;*.wmf;*.jpg)|*.bmp;*.emf;*.wmf;*.jpg";
 
-			openFileDialog1.ShowDialog();
-			if ("" != openFileDialog1.FileName)
+			if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK && "" != openFileDialog1.FileName)
 			{
 				axKnComBoard2.get_Pages(axKnComBoard2.SelectPage).BackPicture = openFileDialog1.FileName;
 			}
@@ -1477,8 +1481,7 @@ namespace CommunicationBoad
 			openFileDialog1.DefaultExt = ".bmp";
 			openFileDialog1.Filter = "ピクチャファイル (*.bmp;*.emf;*.png)|*.bmp;*.emf;*.png";
 
-			openFileDialog1.ShowDialog();
-			if ("" != openFileDialog1.FileName)
+			if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK && "" != openFileDialog1.FileName)
 			{
 				System.Int16 val_x = 0;
 				System.Int16 val_y = 0;
