@@ -94,8 +94,8 @@ namespace KnComBoardLIB
         /// <summary>
         /// Raise the custom ExpandRatio delegate event
         /// </summary>
-        /// <param name="a">a</param>
-        public void ExpandRatio( short a)
+        /// <param name="ratio">ratio</param>
+        public void ExpandRatio( short ratio)
         {
             // A notification with no handler attached is dropped silently rather than raising an
             // error back into the board component.
@@ -103,7 +103,7 @@ namespace KnComBoardLIB
             {
                 // The handler runs on the thread the board raises the event on; an exception
                 // thrown here propagates out of this call back toward the board.
-                m_ExpandRatioDelegate(a);
+                m_ExpandRatioDelegate(ratio);
                 // The return only ends the method early; with nothing after the if block,
                 // behaviour is the same without it.
                 return;
@@ -113,15 +113,15 @@ namespace KnComBoardLIB
         /// <summary>
         /// Raise the custom DragIndicatePointer delegate event
         /// </summary>
-        /// <param name="a">a</param>
-        /// <param name="b">b</param>
-        public void DragIndicatePointer( short a,  short b)
+        /// <param name="x">x</param>
+        /// <param name="y">y</param>
+        public void DragIndicatePointer( short x,  short y)
         {
             // Same rule as every event method here: with no delegate attached, the call does
             // nothing.
             if ((m_DragIndicatePointerDelegate != null))
             {
-                m_DragIndicatePointerDelegate(a, b);
+                m_DragIndicatePointerDelegate(x, y);
                 return;
             }
         }
@@ -129,14 +129,14 @@ namespace KnComBoardLIB
         /// <summary>
         /// Raise the custom DragMarkPointer delegate event
         /// </summary>
-        /// <param name="a">a</param>
-        /// <param name="b">b</param>
-        /// <param name="c">c</param>
-        public void DragMarkPointer( int a,  short b,  short c)
+        /// <param name="nID">nID</param>
+        /// <param name="cxOffset">cxOffset</param>
+        /// <param name="cyOffset">cyOffset</param>
+        public void DragMarkPointer( int nID,  short cxOffset,  short cyOffset)
         {
             if ((m_DragMarkPointerDelegate != null))
             {
-                m_DragMarkPointerDelegate(a, b, c);
+                m_DragMarkPointerDelegate(nID, cxOffset, cyOffset);
                 return;
             }
         }
@@ -144,13 +144,13 @@ namespace KnComBoardLIB
         /// <summary>
         /// Raise the custom Scroll delegate event
         /// </summary>
-        /// <param name="a">a</param>
-        /// <param name="b">b</param>
-        public void Scroll( int a,  int b)
+        /// <param name="left">left</param>
+        /// <param name="top">top</param>
+        public void Scroll( int left,  int top)
         {
             if ((m_ScrollDelegate != null))
             {
-                m_ScrollDelegate(a, b);
+                m_ScrollDelegate(left, top);
                 return;
             }
         }
@@ -158,15 +158,15 @@ namespace KnComBoardLIB
         /// <summary>
         /// Raise the custom ChangeText delegate event
         /// </summary>
-        /// <param name="a">a</param>
-        /// <param name="b">b</param>
-        public void ChangeText( int a,  string b)
+        /// <param name="nID">nID</param>
+        /// <param name="pszText">pszText</param>
+        public void ChangeText( int nID,  string pszText)
         {
-            // The text in b is passed through exactly as received, including a null or empty
-            // string.
+            // The text in pszText is passed through exactly as received, including a null or
+            // empty string.
             if ((m_ChangeTextDelegate != null))
             {
-                m_ChangeTextDelegate(a, b);
+                m_ChangeTextDelegate(nID, pszText);
                 return;
             }
         }
@@ -174,17 +174,17 @@ namespace KnComBoardLIB
         /// <summary>
         /// Raise the custom SetObjectRects delegate event
         /// </summary>
-        /// <param name="a">a</param>
-        /// <param name="b">b</param>
-        /// <param name="c">c</param>
-        /// <param name="d">d</param>
-        public void SetObjectRects( int a,  int b,  int c,  int d)
+        /// <param name="left">left</param>
+        /// <param name="top">top</param>
+        /// <param name="right">right</param>
+        /// <param name="bottom">bottom</param>
+        public void SetObjectRects( int left,  int top,  int right,  int bottom)
         {
             // The four integers are forwarded in the order received; any coordinate meaning is
             // left to the handler.
             if ((m_SetObjectRectsDelegate != null))
             {
-                m_SetObjectRectsDelegate(a, b, c, d);
+                m_SetObjectRectsDelegate(left, top, right, bottom);
                 return;
             }
         }
@@ -192,12 +192,12 @@ namespace KnComBoardLIB
         /// <summary>
         /// Raise the custom Edit delegate event
         /// </summary>
-        /// <param name="a">a</param>
-        public void Edit( string a)
+        /// <param name="strEdit">strEdit</param>
+        public void Edit( string strEdit)
         {
             if ((m_EditDelegate != null))
             {
-                m_EditDelegate(a);
+                m_EditDelegate(strEdit);
                 return;
             }
         }
@@ -205,12 +205,12 @@ namespace KnComBoardLIB
         /// <summary>
         /// Raise the custom DrawPicture delegate event
         /// </summary>
-        /// <param name="a">a</param>
-        public void DrawPicture( string a)
+        /// <param name="strPicture">strPicture</param>
+        public void DrawPicture( string strPicture)
         {
             if ((m_DrawPictureDelegate != null))
             {
-                m_DrawPictureDelegate(a);
+                m_DrawPictureDelegate(strPicture);
                 return;
             }
         }
@@ -218,12 +218,12 @@ namespace KnComBoardLIB
         /// <summary>
         /// Raise the custom UnlockPiece delegate event
         /// </summary>
-        /// <param name="a">a</param>
-        public void UnlockPiece( int a)
+        /// <param name="nID">nID</param>
+        public void UnlockPiece( int nID)
         {
             if ((m_UnlockPieceDelegate != null))
             {
-                m_UnlockPieceDelegate(a);
+                m_UnlockPieceDelegate(nID);
                 return;
             }
         }
@@ -231,12 +231,12 @@ namespace KnComBoardLIB
         /// <summary>
         /// Raise the custom LockPiece delegate event
         /// </summary>
-        /// <param name="a">a</param>
-        public void LockPiece( int a)
+        /// <param name="nID">nID</param>
+        public void LockPiece( int nID)
         {
             if ((m_LockPieceDelegate != null))
             {
-                m_LockPieceDelegate(a);
+                m_LockPieceDelegate(nID);
                 return;
             }
         }
@@ -244,18 +244,18 @@ namespace KnComBoardLIB
         /// <summary>
         /// Raise the custom TransformPiece delegate event
         /// </summary>
-        /// <param name="a">a</param>
-        /// <param name="b">b</param>
-        /// <param name="c">c</param>
-        /// <param name="d">d</param>
-        /// <param name="e">e</param>
-        public void TransformPiece( int a,  short b,  short c,  short d,  short e)
+        /// <param name="nID">nID</param>
+        /// <param name="cxOffset">cxOffset</param>
+        /// <param name="cyOffset">cyOffset</param>
+        /// <param name="cxSize">cxSize</param>
+        /// <param name="cySize">cySize</param>
+        public void TransformPiece( int nID,  short cxOffset,  short cyOffset,  short cxSize,  short cySize)
         {
             // Unlike MovePiece, TransformPiece carries four short values after the int argument;
             // changing the handler type would break the match with the interface signature.
             if ((m_TransformPieceDelegate != null))
             {
-                m_TransformPieceDelegate(a, b, c, d, e);
+                m_TransformPieceDelegate(nID, cxOffset, cyOffset, cxSize, cySize);
                 return;
             }
         }
@@ -277,12 +277,12 @@ namespace KnComBoardLIB
         /// <summary>
         /// Raise the custom SelectPiece delegate event
         /// </summary>
-        /// <param name="a">a</param>
-        public void SelectPiece( int a)
+        /// <param name="nID">nID</param>
+        public void SelectPiece( int nID)
         {
             if ((m_SelectPieceDelegate != null))
             {
-                m_SelectPieceDelegate(a);
+                m_SelectPieceDelegate(nID);
                 return;
             }
         }
@@ -302,16 +302,16 @@ namespace KnComBoardLIB
         /// <summary>
         /// Raise the custom MovePiece delegate event
         /// </summary>
-        /// <param name="a">a</param>
-        /// <param name="b">b</param>
-        /// <param name="c">c</param>
-        public void MovePiece( int a,  short b,  short c)
+        /// <param name="nID">nID</param>
+        /// <param name="cxOffset">cxOffset</param>
+        /// <param name="cyOffset">cyOffset</param>
+        public void MovePiece( int nID,  short cxOffset,  short cyOffset)
         {
             // MovePiece and DragMarkPointer share the same argument shape, an int followed by two
             // shorts, but they use separate handler fields.
             if ((m_MovePieceDelegate != null))
             {
-                m_MovePieceDelegate(a, b, c);
+                m_MovePieceDelegate(nID, cxOffset, cyOffset);
                 return;
             }
         }
@@ -319,17 +319,17 @@ namespace KnComBoardLIB
         /// <summary>
         /// Raise the custom MouseUp delegate event
         /// </summary>
-        /// <param name="a">a</param>
-        /// <param name="b">b</param>
-        /// <param name="c">c</param>
-        /// <param name="d">d</param>
-        public void MouseUp( short a,  short b,  int c,  int d)
+        /// <param name="Button">Button</param>
+        /// <param name="Shift">Shift</param>
+        /// <param name="x">x</param>
+        /// <param name="y">y</param>
+        public void MouseUp( short Button,  short Shift,  int x,  int y)
         {
             // MouseUp and MouseDown pass two shorts first and two ints after, the reverse of the
             // order seen in MovePiece.
             if ((m_MouseUpDelegate != null))
             {
-                m_MouseUpDelegate(a, b, c, d);
+                m_MouseUpDelegate(Button, Shift, x, y);
                 return;
             }
         }
@@ -337,15 +337,15 @@ namespace KnComBoardLIB
         /// <summary>
         /// Raise the custom MouseDown delegate event
         /// </summary>
-        /// <param name="a">a</param>
-        /// <param name="b">b</param>
-        /// <param name="c">c</param>
-        /// <param name="d">d</param>
-        public void MouseDown( short a,  short b,  int c,  int d)
+        /// <param name="Button">Button</param>
+        /// <param name="Shift">Shift</param>
+        /// <param name="x">x</param>
+        /// <param name="y">y</param>
+        public void MouseDown( short Button,  short Shift,  int x,  int y)
         {
             if ((m_MouseDownDelegate != null))
             {
-                m_MouseDownDelegate(a, b, c, d);
+                m_MouseDownDelegate(Button, Shift, x, y);
                 return;
             }
         }
@@ -353,12 +353,12 @@ namespace KnComBoardLIB
         /// <summary>
         /// Raise the custom DrawPiece delegate event
         /// </summary>
-        /// <param name="a">a</param>
-        public void DrawPiece( string a)
+        /// <param name="pszPiece">pszPiece</param>
+        public void DrawPiece( string pszPiece)
         {
             if ((m_DrawPieceDelegate != null))
             {
-                m_DrawPieceDelegate(a);
+                m_DrawPieceDelegate(pszPiece);
                 return;
             }
         }
@@ -366,12 +366,12 @@ namespace KnComBoardLIB
         /// <summary>
         /// Raise the custom DeletePiece delegate event
         /// </summary>
-        /// <param name="a">a</param>
-        public void DeletePiece( int a)
+        /// <param name="nID">nID</param>
+        public void DeletePiece( int nID)
         {
             if ((m_DeletePieceDelegate != null))
             {
-                m_DeletePieceDelegate(a);
+                m_DeletePieceDelegate(nID);
                 return;
             }
         }
@@ -379,14 +379,14 @@ namespace KnComBoardLIB
         /// <summary>
         /// Raise the custom CollectPieces delegate event
         /// </summary>
-        /// <param name="a">a</param>
-        public void CollectPieces( string a)
+        /// <param name="pszPieces">pszPieces</param>
+        public void CollectPieces( string pszPieces)
         {
             // CollectPieces reports through a single string; any splitting or parsing of it is up
             // to the handler.
             if ((m_CollectPiecesDelegate != null))
             {
-                m_CollectPiecesDelegate(a);
+                m_CollectPiecesDelegate(pszPieces);
                 return;
             }
         }
