@@ -46,8 +46,8 @@ namespace KnComBoardLIB
         private void Init()
         {
             UCOMIConnectionPoint retVal = null;
-            Guid TempGuid = new Guid(new byte[] { 0x11, 0x93, 0x11, 0x60, 11, 0x62, 0xb9, 0x42, 0xaf, 0x44, 0xb2, 13, 0xc9, 0xb3, 0x5e, 10 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref TempGuid, out retVal);
+            Guid eventsGuid = typeof(_IKnComBoardEvents).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out retVal);
             // Assigned only after the lookup succeeds, so a failed lookup leaves the provider in
             // its unconnected state.
             this.m_ConnectionPoint = retVal;
