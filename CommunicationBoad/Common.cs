@@ -10,7 +10,7 @@ namespace CommunicationBoad
         public static uint RGB(byte red, byte green, byte blue)
         {
             // Blue in bits 16-23, green 8-15, red 0-7: RGB(1,2,3) is 0x030201.
-            return (uint)((int)(blue << 16 | ((ushort)green << 8)) | red);
+            return (uint)(blue << 16 | green << 8 | red);
         }
  
 

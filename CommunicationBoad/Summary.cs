@@ -1180,18 +1180,18 @@ namespace CommunicationBoad
 
 		private void optLineThin_CheckedChanged(object sender, System.EventArgs e)
 		{
-			// Widths are 1, 5 and 10 for thin, normal and thick. The property takes a short.
-			axKnComBoard2.PieceLineWidth = (System.Int16)1;
+			// Widths are 1, 5 and 10 for thin, normal and thick.
+			axKnComBoard2.PieceLineWidth = 1;
 		}
 
 		private void optLineNormal_CheckedChanged(object sender, System.EventArgs e)
 		{
-			axKnComBoard2.PieceLineWidth = (System.Int16)5;
+			axKnComBoard2.PieceLineWidth = 5;
 		}
 
 		private void optLinebig_CheckedChanged(object sender, System.EventArgs e)
 		{
-			axKnComBoard2.PieceLineWidth = (System.Int16)10;
+			axKnComBoard2.PieceLineWidth = 10;
 		}
 
 		private void cmdLineColor_Click(object sender, System.EventArgs e)
