@@ -75,7 +75,7 @@ namespace KnComBoardLIB
         public void LoadPieces(string strPieces)
         {
             List<BoardPiece> loaded = new List<BoardPiece>();
-            foreach (string line in strPieces.Split('\n'))
+            foreach (string line in strPieces.Split('\r', '\n'))
             {
                 if (line.Trim() != "")
                 {

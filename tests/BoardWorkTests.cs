@@ -186,15 +186,18 @@ namespace CommunicationBoad.Tests
             {
                 summary.Find<CheckBox>("chkDrawPage").Checked = true;
                 Assert.True(summary.Board.DrawPageNo);
-                summary.Load(Rect(0, 0, 10, 10));
+                // A line's last value is read without the line break, on any line.
+                string text = "text points=0,20,40,40 width=1 line=1 hatch=0 linecolor=0 bodycolor=16777215 hatchcolor=0 transparent=0 starttip=0 endtip=0 text=Hell";
+                summary.Load(text + "\r\n" + Rect(0, 0, 10, 10));
                 summary.Click("cmdSavePage");
-                Assert.StartsWith(Rect(0, 0, 10, 10) + " width=1", summary.Find<TextBox>("txtPageData").Text);
+                TextBox box = summary.Find<TextBox>("txtPageData");
+                Assert.StartsWith(text + "\r\n" + Rect(0, 0, 10, 10) + " width=1", box.Text);
 
                 summary.Click("cmdAddPage");
                 Assert.Equal(2, summary.Board.SelectPage);
                 Assert.Equal("", summary.Pieces);
                 summary.Click("cmdLoadPage");
-                Assert.Equal(summary.Board.get_Pages(1).SavePieces(), summary.Pieces);
+                Assert.Equal(box.Text, summary.Pieces);
                 summary.Click("cmbClearPage");
                 Assert.Equal("", summary.Pieces);
                 Assert.NotEqual("", summary.Board.get_Pages(1).SavePieces());
